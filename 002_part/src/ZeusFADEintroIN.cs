@@ -1,0 +1,54 @@
+using UnityEngine;
+using System.Collections;
+using System;
+using Boo.Lang.Runtime;
+[Serializable()]
+public partial class ZeusFADEintroIN : MonoBehaviour
+{
+
+    public ZeusFADEintroIN()
+    {
+        fadeSpeed = 0.1f;
+        drawDepth = -1000;
+        alpha = 1f;
+        fadeDir = 1;
+    }
+
+    public virtual void OnGUI()
+    {
+        // fadeDir 1 raises alpha and -1 lowers it; at 0.1 per second a full fade takes 10 seconds.
+        alpha += fadeDir * fadeSpeed * Time.deltaTime;
+        alpha = Mathf.Clamp01(alpha);
+        float a;
+        Color tempVar_a = GUI.color;
+        a = alpha;
+        tempVar_a.a = a;
+        Color color;
+        color = tempVar_a;
+        GUI.color = color;
+        // Lower depth draws on top, so -1000 keeps the overlay above other GUI.
+        GUI.depth = drawDepth;
+        GUI.DrawTexture(new Rect((float)0, (float)0, Screen.width, Screen.height), fadeOutTexture);
+    }
+    public virtual IEnumerator fadeIn()
+    {
+        yield return new WaitForSeconds((float)2);
+        fadeDir = -1;
+    }
+    public virtual IEnumerator fadeOut()
+    {
+        yield return new WaitForSeconds((float)4);
+        fadeDir = 1;
+    }
+    public virtual IEnumerator Start()
+    {
+        alpha = 1;
+        StartCoroutine(fadeIn());
+        // The fade starts at 2 seconds, so alpha is still about 0.7 when this scene loads.
+        yield return new WaitForSeconds((float)5);
+        Application.LoadLevel("INTRO-02");
+    }
+    public virtual void Main()
+    {
+    }
+}

@@ -1,0 +1,21 @@
+using UnityEngine;
+using System;
+using Boo.Lang.Runtime;
+[Serializable()]
+public class ZeusRotateMed3 : MonoBehaviour
+{
+
+    public ZeusRotateMed3()
+    {
+    }
+
+    public virtual void Update()
+    {
+        // Not scaled by deltaTime; the negative value spins the opposite way, about 7.8 degrees
+        // per second at 60 fps.
+        this.transform.Rotate((float)0, -0.13f, (float)0);
+    }
+    public virtual void Main()
+    {
+    }
+}
