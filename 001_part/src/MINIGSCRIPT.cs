@@ -1687,9 +1687,8 @@ public class MINIGSCRIPT : MonoBehaviour
 			PlayerPrefs.SetFloat("superboost",STAT.superboost);
 			PlayerPrefs.SetFloat("tradesave",STAT.tradesave);
 			
-			// STAT2 values are saved under the same names with a "p" suffix. A few of these keys
-			// do not follow the spelling of their STAT counterpart ("coperp", "saphirp"), so any
-			// loader must use these exact strings.
+			// STAT2 values are saved under the same names with a "p" suffix, the keys that MENU's
+			// loadgame reads back.
 			PlayerPrefs.SetInt("luckp",(int) STAT2.luckp);
 			PlayerPrefs.SetInt("scorep",(int) STAT2.scorep);
 			PlayerPrefs.SetInt("clickp",(int) STAT2.totalclickp);
@@ -1714,7 +1713,7 @@ public class MINIGSCRIPT : MonoBehaviour
 			PlayerPrefs.SetFloat("dirtp",STAT2.BDIRTMINEp);
 			PlayerPrefs.SetFloat("rockp",STAT2.BROCKMINEp);
 			PlayerPrefs.SetFloat("coalp",STAT2.BCOALMINEp);
-			PlayerPrefs.SetFloat("coperp",STAT2.BCOPPERMINEp);
+			PlayerPrefs.SetFloat("copperp",STAT2.BCOPPERMINEp);
 			PlayerPrefs.SetFloat("ironp",STAT2.BIRONMINEp);
 			PlayerPrefs.SetFloat("silverp",STAT2.BSILVERMINEp);
 			PlayerPrefs.SetFloat("obsidianp",STAT2.BOBSIDIANMINEp);
@@ -1722,7 +1721,7 @@ public class MINIGSCRIPT : MonoBehaviour
 			PlayerPrefs.SetFloat("opalp",STAT2.BOPALMINEp);
 			PlayerPrefs.SetFloat("quartzp",STAT2.BQUARTZMINEp);
 			PlayerPrefs.SetFloat("emeraldp",STAT2.BEMERALDMINEp);
-			PlayerPrefs.SetFloat("saphirp",STAT2.BSAPPHIRMINEp);
+			PlayerPrefs.SetFloat("sapphirp",STAT2.BSAPPHIRMINEp);
 			PlayerPrefs.SetFloat("rubyp",STAT2.BRUBYMINEp);
 			PlayerPrefs.SetFloat("agatep",STAT2.BAGATEMINEp);
 			PlayerPrefs.SetFloat("diamondp",STAT2.BDIAMONDMINEp);

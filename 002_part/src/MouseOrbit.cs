@@ -4,6 +4,14 @@ using Boo.Lang.Runtime;
 [Serializable()]
 public partial class MouseOrbit : MonoBehaviour
 {
+    public Transform target;
+    public float distance;
+    public float xSpeed;
+    public float ySpeed;
+    public int yMinLimit;
+    public int yMaxLimit;
+    private float x;
+    private float y;
 
     public MouseOrbit()
     {

@@ -4,6 +4,8 @@ using Boo.Lang.Runtime;
 [Serializable()]
 public partial class TimedObjectDestructor : MonoBehaviour
 {
+    public float timeOut;
+    public bool detachChildren;
 
     public TimedObjectDestructor()
     {

@@ -5,6 +5,11 @@ using Boo.Lang.Runtime;
 [Serializable()]
 public partial class ZeusFADEintroIN : MonoBehaviour
 {
+    public Texture2D fadeOutTexture;
+    public float fadeSpeed;
+    public int drawDepth;
+    private float alpha;
+    private int fadeDir;
 
     public ZeusFADEintroIN()
     {
