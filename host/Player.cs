@@ -16,7 +16,7 @@ public class Player
     const BindingFlags AnyAccess = BindingFlags.Public | BindingFlags.NonPublic;
 
     public string scene;
-    public readonly List<GameObject> objects = new List<GameObject>();
+    readonly List<GameObject> objects = new List<GameObject>();
     bool laidOut;
 
     public string Run(string line)
@@ -82,7 +82,7 @@ public class Player
         Each("Start");
     }
 
-    public void Frame(float seconds)
+    void Frame(float seconds)
     {
         Time.deltaTime = seconds;
         Time.time += seconds;

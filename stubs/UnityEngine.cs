@@ -567,19 +567,11 @@ namespace UnityEngine
         }
     }
 
+    // Only handed to DrawTexture, which draws nothing.
     public struct Rect
     {
-        public float x;
-        public float y;
-        public float width;
-        public float height;
-
         public Rect(float x, float y, float width, float height)
         {
-            this.x = x;
-            this.y = y;
-            this.width = width;
-            this.height = height;
         }
     }
 
