@@ -374,6 +374,11 @@ namespace UnityEngine
         {
             return Clamp(value, 0, 1);
         }
+
+        public static float Max(float a, float b)
+        {
+            return Math.Max(a, b);
+        }
     }
 
     public static class Random

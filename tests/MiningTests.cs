@@ -41,6 +41,8 @@ public class MiningTests : PlayerTest
         Assert.True(game["fuel"] < 100);
         Run("frames 10");
         Assert.Equal(game["BDIRTDIFF"] - 5, game["mblock"], 3);
+        Run("frames 10 0.01");
+        Assert.Equal(game["BDIRTDIFF"] - 7.5f, game["mblock"], 3);
         if (scene == "SC-2")
         {
             Assert.True(STAT2.oxygenp < 200);
@@ -67,7 +69,20 @@ public class MiningTests : PlayerTest
         Run("frames 2");
         Assert.Equal(0, game["LAYER"]);
         Assert.Equal(1, game["ROCK"]);
-        Assert.Equal(1200, game["score"]);
+        Assert.Equal(game["BDIRTDIFF"], game["mblock"]);
+        Assert.Equal(1100, game["score"]);
+
+        // Every block of a dig, on every roll of its layers, is a new block to dig.
+        for (var dig = 0; dig < 50; dig++)
+        {
+            Open(scene);
+            for (var block = 0; block < 100; block++)
+            {
+                game["mblock"] = 0;
+                Run("frames 1");
+                Assert.True(game["mblock"] > 0);
+            }
+        }
     }
 
     [Theory]

@@ -116,16 +116,17 @@ public class MINIGSCRIPT : MonoBehaviour
 		blockfinish.GetComponent<TextMesh>().text = string.Empty;
 
 		// Random.Range with int arguments excludes the upper bound, so this is always 1 and the
-		// first layer is always dirt. Layer 2 rolls 1 to 4, layer 3 rolls 1 to 6, and so on.
+		// first layer is always dirt. Layer 2 rolls 1 to 4, layer 3 rolls 1 to 6, and so on up to
+		// 1 to 10 at layer 5; from layer 6 each layer adds one type, up to 15 at layer 10.
 		STAT.layer1type =  Random.Range(1,2);
 		STAT.layer2type =  Random.Range(1,5);
 		STAT.layer3type =  Random.Range(1,7);
 		STAT.layer4type =  Random.Range(1,9);
 		STAT.layer5type =  Random.Range(1,11);
-		STAT.layer6type =  Random.Range(1,13);
-		STAT.layer7type =  Random.Range(1,15);
-		STAT.layer8type =  Random.Range(1,15);
-		STAT.layer9type =  Random.Range(1,16);
+		STAT.layer6type =  Random.Range(1,12);
+		STAT.layer7type =  Random.Range(1,13);
+		STAT.layer8type =  Random.Range(1,14);
+		STAT.layer9type =  Random.Range(1,15);
 		STAT.layer10type =  Random.Range(1,16);
 
 		// The drill starts at zero speed and force; startbutton or the sliders raise them.
@@ -217,19 +218,20 @@ public class MINIGSCRIPT : MonoBehaviour
 			// second.
 			STAT.fuel = STAT.fuel - (STAT.mspeed + STAT.mforce) * Time.deltaTime / 1000 * STAT.fuelsave * STAT.solarsave;
 
-			// When energy runs out, mining is turned off and energy is clamped to exactly 0. The
-			// rest of this frame still digs once more.
+			// When energy runs out, mining is turned off, the drill sound stops and energy is clamped
+			// to exactly 0. The rest of this frame still digs once more.
 			if(STAT.fuel <= 0){
 				STAT.MININGON = 0;
 				STAT.fuel = 0;
+				GetComponent<AudioSource>().Stop();
 				txtbuttonstart.text = "START";
 			}
-			// damage is the dig per frame, with no Time.deltaTime factor. For example, speed 10,
-			// force 10, hard 4 and mbit 2 give 10 * 20 / 4 * 2 / 2 = 50 per frame. The next line
-			// applies the same formula to the block.
+			// damage is the dig per fiftieth of a second. For example, speed 10, force 10, hard 4
+			// and mbit 2 give 10 * 20 / 4 * 2 / 2 = 50, so 2500 per second. The next line applies
+			// the same formula to the block, scaled by the frame's time.
 			STAT.damage =  (STAT.mspeed * (STAT.mforce*2) / STAT.hard) * STAT.mbit/2;
 
-			STAT.mblock = STAT.mblock - (STAT.mspeed * (STAT.mforce*2) / STAT.hard) * STAT.mbit/2;
+			STAT.mblock = STAT.mblock - (STAT.mspeed * (STAT.mforce*2) / STAT.hard) * STAT.mbit/2 * 50 * Time.deltaTime;
 
 			// Display depth is 10 m per whole layer, so a layer value of 2.3 shows 23 m.
 			STAT.mdeep = STAT.LAYER * 10;
@@ -787,21 +789,22 @@ public class MINIGSCRIPT : MonoBehaviour
 					STAT.mblock = STAT.BDIAMONDDIFF;
 				}
 			}
-			// Passing the last layer starts a new dig from dirt with freshly rolled layers and a
+			// Finishing the last layer starts a new dig from dirt with freshly rolled layers and a
 			// 1000-point bonus.
-			if(STAT.LAYER > 10){
+			if(STAT.LAYER >= 10){
 				STAT.LAYER = 0;
 				STAT.ROCK = 1;
+				STAT.mblock = STAT.BDIRTDIFF;
 
 				STAT.layer1type =  Random.Range(1,2);
 				STAT.layer2type =  Random.Range(1,5);
 				STAT.layer3type =  Random.Range(1,7);
 				STAT.layer4type =  Random.Range(1,9);
 				STAT.layer5type =  Random.Range(1,11);
-				STAT.layer6type =  Random.Range(1,13);
-				STAT.layer7type =  Random.Range(1,15);
-				STAT.layer8type =  Random.Range(1,15);
-				STAT.layer9type =  Random.Range(1,16);
+				STAT.layer6type =  Random.Range(1,12);
+				STAT.layer7type =  Random.Range(1,13);
+				STAT.layer8type =  Random.Range(1,14);
+				STAT.layer9type =  Random.Range(1,15);
 				STAT.layer10type =  Random.Range(1,16);
 
 				STAT.score = STAT.score + 1000;
@@ -966,8 +969,7 @@ public class MINIGSCRIPT : MonoBehaviour
 		txS3.text = "LUCK: " + STAT.luck;
 		txS4.text = "DEPTH: " + Mathf.Round(STAT.mdeep) + " m";
 
-		// The dig rate is damage per frame times 50, so the figure matches per second only at 50
-		// frames per second.
+		// The dig rate per second is damage times 50.
 		txS5.text = "DIG: " + STAT.damage*50 + " b/Sec";
 		// This is the amount one boost click removes; boostbutton uses the same product.
 		txS6.text = "BOOST: " + Mathf.Round(STAT.damage*50*STAT.boost*STAT.superboost) + " b/Clk";
@@ -1545,9 +1547,9 @@ public class MINIGSCRIPT : MonoBehaviour
 		if(STAT.store03 == 0 && STAT.BGOLDMINE >= 1000){
 			STAT.store03 = 1;
 			STAT.BGOLDMINE = STAT.BGOLDMINE - 1000;
-			// store4 and store7 both set tradesave rather than stacking it. Whichever is bought
-			// last wins, so buying store4 after store7 drops the bonus from 1.25 to 1.1.
-			STAT.tradesave = 1.1f;
+			// store4 and store7 both set tradesave rather than stacking it. store4 never lowers it,
+			// so buying store4 after store7 keeps the bonus at 1.25.
+			STAT.tradesave = Mathf.Max(STAT.tradesave, 1.1f);
 			GetComponent<AudioSource>().PlayOneShot(sound02,1);
 			UPG04.enabled = false;
 		}

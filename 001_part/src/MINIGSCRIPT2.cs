@@ -117,10 +117,10 @@ public class MINIGSCRIPT2 : MonoBehaviour {
 	STAT2.layer3typep = Random.Range(1, 7);
 	STAT2.layer4typep = Random.Range(1, 9);
 	STAT2.layer5typep = Random.Range(1, 11);
-	STAT2.layer6typep = Random.Range(1, 13);
-	STAT2.layer7typep = Random.Range(1, 15);
-	STAT2.layer8typep = Random.Range(1, 15);
-	STAT2.layer9typep = Random.Range(1, 16);
+	STAT2.layer6typep = Random.Range(1, 12);
+	STAT2.layer7typep = Random.Range(1, 13);
+	STAT2.layer8typep = Random.Range(1, 14);
+	STAT2.layer9typep = Random.Range(1, 15);
 	STAT2.layer10typep = Random.Range(1, 16);
 	
 	STAT2.mspeedp = 0;
@@ -164,20 +164,20 @@ public class MINIGSCRIPT2 : MonoBehaviour {
 	// multipliers. For example, speed 10, force 10 and fuelsavep 0.75 with solarsavep 1 give 0.015
 	// energy per second.
 	STAT2.fuelp = STAT2.fuelp - (STAT2.mspeedp+STAT2.mforcep) * Time.deltaTime/1000 * STAT2.fuelsavep * STAT2.solarsavep;
-	// Running out of energy stops mining and clamps energy at zero, so the display never shows a
-	// negative value.
-	if (STAT2.fuelp <= 0){STAT2.MININGONp = 0; STAT2.fuelp = 0; txtbuttonstart.text = "START";}
+	// Running out of energy stops mining and its sound and clamps energy at zero, so the display
+	// never shows a negative value.
+	if (STAT2.fuelp <= 0){STAT2.MININGONp = 0; STAT2.fuelp = 0; GetComponent<AudioSource>().Stop(); txtbuttonstart.text = "START";}
 	// Oxygen drains at the same (speed + force) / 1000 rate, but no save multipliers apply to it.
 	STAT2.oxygenp = STAT2.oxygenp - (STAT2.mspeedp+STAT2.mforcep) * Time.deltaTime/1000;
-	if (STAT2.oxygenp <= 0){STAT2.MININGONp = 0; STAT2.oxygenp = 0; txtbuttonstart.text = "START";}
+	if (STAT2.oxygenp <= 0){STAT2.MININGONp = 0; STAT2.oxygenp = 0; GetComponent<AudioSource>().Stop(); txtbuttonstart.text = "START";}
 	
 	// This works out to speed × force × mbitp / hardp. For example, speed 10, force 5, hardp 2 and
 	// mbitp 1 give 10 × 10 / 2 × 1 / 2 = 25.
 	STAT2.damagep = (STAT2.mspeedp * (STAT2.mforcep * 2) / STAT2.hardp) * STAT2.mbitp /2;
 	
-	// The block loses the full damagep on every frame, not scaled by Time.deltaTime, so digging
-	// speed follows the frame rate.
-	STAT2.mblockp = STAT2.mblockp - (STAT2.mspeedp * (STAT2.mforcep * 2) / STAT2.hardp) * STAT2.mbitp /2;
+	// The block loses damagep × 50 per second, scaled by Time.deltaTime, so digging speed matches
+	// the DIG readout at any frame rate.
+	STAT2.mblockp = STAT2.mblockp - (STAT2.mspeedp * (STAT2.mforcep * 2) / STAT2.hardp) * STAT2.mbitp /2 * 50 * Time.deltaTime;
 	
 	// Depth in metres is ten times the layer value. For example, layer 2.3 shows 23 m.
 	STAT2.mdeepp = STAT2.LAYERp * 10;
@@ -273,7 +273,7 @@ public class MINIGSCRIPT2 : MonoBehaviour {
 	STAT2.LAYERp = Mathf.Round(STAT2.LAYERp * 100) / 100;
 	STAT2.totalminep = STAT2.totalminep +1;
 	
-	// Each block adds 100 to the score. Wrapping past layer 10 adds another 1000 below.
+	// Each block adds 100 to the score. Finishing layer 10 adds another 1000 below.
 	STAT2.scorep = STAT2.scorep + 100;
 
 		//AUTOSAVE
@@ -410,10 +410,9 @@ public class MINIGSCRIPT2 : MonoBehaviour {
 			if (STAT2.layer10typep == 14) { STAT2.ROCKp = 14; STAT2.mblockp = STAT2.BEMERALDDIFFp;}
 			if (STAT2.layer10typep == 15) { STAT2.ROCKp = 15; STAT2.mblockp = STAT2.BDIAMONDDIFFp;}}
 
-		// At exactly 10.0 no range above matches, so mblockp stays at or below zero. The next
-		// Update then finishes another block, reaching 10.1, which takes this reset. The reset
-		// starts again from layer 0 with fresh rolls.
-		if (STAT2.LAYERp > 10) {STAT2.LAYERp = 0;STAT2.ROCKp = 1;
+		// At 10.0 the last layer is finished, so the dig starts again from layer 0 with a fresh
+		// dust block and fresh rolls.
+		if (STAT2.LAYERp >= 10) {STAT2.LAYERp = 0;STAT2.ROCKp = 1; STAT2.mblockp = STAT2.BDIRTDIFFp;
 			
 			// Re-roll every layer with the same bounds as in Start, so each pass down the shaft
 			// can hold different rocks.
@@ -422,10 +421,10 @@ public class MINIGSCRIPT2 : MonoBehaviour {
 			STAT2.layer3typep = Random.Range(1, 7);
 			STAT2.layer4typep = Random.Range(1, 9);
 			STAT2.layer5typep = Random.Range(1, 11);
-			STAT2.layer6typep = Random.Range(1, 13);
-			STAT2.layer7typep = Random.Range(1, 15);
-			STAT2.layer8typep = Random.Range(1, 15);
-	        STAT2.layer9typep = Random.Range(1, 16);
+			STAT2.layer6typep = Random.Range(1, 12);
+			STAT2.layer7typep = Random.Range(1, 13);
+			STAT2.layer8typep = Random.Range(1, 14);
+	        STAT2.layer9typep = Random.Range(1, 15);
 			STAT2.layer10typep = Random.Range(1, 16);
 			
 			//BONUSPOINT
@@ -1051,8 +1050,8 @@ if (STAT2.MININGONp == 0) {GetComponent<AudioSource>().PlayOneShot(sound04, 1); 
 	{ STAT2.store03p = 1;
 		STAT2.BGOLDMINEp = STAT2.BGOLDMINEp - 1000;
 		// tradesavep multiplies every sale. The later store item sets it to 1.25, replacing 1.1
-		// rather than stacking with it.
-		STAT2.tradesavep = 1.1f;
+		// rather than stacking with it; this one never lowers it.
+		STAT2.tradesavep = Mathf.Max(STAT2.tradesavep, 1.1f);
 		GetComponent<AudioSource>().PlayOneShot(sound02, 1);
 		UPG04.enabled = false;	}
 	}
