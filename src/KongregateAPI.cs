@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using Boo.Lang.Runtime;
 [Serializable()]
 public class KongregateAPI : MonoBehaviour
 {
@@ -13,7 +12,7 @@ public class KongregateAPI : MonoBehaviour
     {
         // The typeof guard skips initialisation when the page defines no kongregateUnitySupport
         // object.
-        Application.ExternalEval(RuntimeServices.op_Addition(RuntimeServices.op_Addition(("if(typeof(kongregateUnitySupport) != 'undefined'){"), " kongregateUnitySupport.initAPI('MyUnityObject', 'OnKongregateAPILoaded');"), ("};")));
+        Application.ExternalEval("if(typeof(kongregateUnitySupport) != 'undefined'){" + " kongregateUnitySupport.initAPI('MyUnityObject', 'OnKongregateAPILoaded');" + "};");
     }
     public virtual void Main()
     {

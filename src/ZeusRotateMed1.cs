@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using Boo.Lang.Runtime;
 [Serializable()]
 public class ZeusRotateMed1 : MonoBehaviour
 {
