@@ -1629,12 +1629,12 @@ public class MINIGSCRIPT : MonoBehaviour
 			yield return new WaitForSeconds(60);
 			
 			// Counters are truncated to int for storage, so any fractional part is lost.
-			PlayerPrefs.SetInt("luck",(int) STAT.luck);
-			PlayerPrefs.SetInt("score",(int) STAT.score);
-			PlayerPrefs.SetInt("click",(int) STAT.totalclick);
-			PlayerPrefs.SetInt("mine",(int) STAT.totalmine);
-			PlayerPrefs.SetInt("up",(int) STAT.totalup);
-			PlayerPrefs.SetInt("move",(int) STAT.totalmove);
+			PlayerPrefs.SetInt("luck",STAT.luck);
+			PlayerPrefs.SetInt("score",STAT.score);
+			PlayerPrefs.SetInt("click",STAT.totalclick);
+			PlayerPrefs.SetInt("mine",STAT.totalmine);
+			PlayerPrefs.SetInt("up",STAT.totalup);
+			PlayerPrefs.SetInt("move",STAT.totalmove);
 			
 			PlayerPrefs.SetFloat("cash",STAT.cash);
 			PlayerPrefs.SetFloat("speedmax",STAT.mspeedmax);
@@ -1666,16 +1666,16 @@ public class MINIGSCRIPT : MonoBehaviour
 			PlayerPrefs.SetFloat("agate",STAT.BAGATEMINE);
 			PlayerPrefs.SetFloat("diamond",STAT.BDIAMONDMINE);
 			
-			PlayerPrefs.SetInt("store01",(int) STAT.store01);
-			PlayerPrefs.SetInt("store02",(int) STAT.store02);
-			PlayerPrefs.SetInt("store03",(int) STAT.store03);
-			PlayerPrefs.SetInt("store04",(int) STAT.store04);
-			PlayerPrefs.SetInt("store05",(int) STAT.store05);
-			PlayerPrefs.SetInt("store06",(int) STAT.store06);
-			PlayerPrefs.SetInt("store07",(int) STAT.store07);
-			PlayerPrefs.SetInt("store08",(int) STAT.store08);
-			PlayerPrefs.SetInt("store09",(int) STAT.store09);
-			PlayerPrefs.SetInt("store10",(int) STAT.store10);
+			PlayerPrefs.SetInt("store01",STAT.store01);
+			PlayerPrefs.SetInt("store02",STAT.store02);
+			PlayerPrefs.SetInt("store03",STAT.store03);
+			PlayerPrefs.SetInt("store04",STAT.store04);
+			PlayerPrefs.SetInt("store05",STAT.store05);
+			PlayerPrefs.SetInt("store06",STAT.store06);
+			PlayerPrefs.SetInt("store07",STAT.store07);
+			PlayerPrefs.SetInt("store08",STAT.store08);
+			PlayerPrefs.SetInt("store09",STAT.store09);
+			PlayerPrefs.SetInt("store10",STAT.store10);
 			
 			PlayerPrefs.SetFloat("fuel",STAT.fuel);
 			PlayerPrefs.SetFloat("fuelmax",STAT.fuelmax);
@@ -1691,12 +1691,12 @@ public class MINIGSCRIPT : MonoBehaviour
 			
 			// STAT2 values are saved under the same names with a "p" suffix, the keys that MENU's
 			// loadgame reads back.
-			PlayerPrefs.SetInt("luckp",(int) STAT2.luckp);
-			PlayerPrefs.SetInt("scorep",(int) STAT2.scorep);
-			PlayerPrefs.SetInt("clickp",(int) STAT2.totalclickp);
-			PlayerPrefs.SetInt("minep",(int) STAT2.totalminep);
-			PlayerPrefs.SetInt("upp",(int) STAT2.totalupp);
-			PlayerPrefs.SetInt("movep",(int) STAT2.totalmovep);
+			PlayerPrefs.SetInt("luckp",STAT2.luckp);
+			PlayerPrefs.SetInt("scorep",STAT2.scorep);
+			PlayerPrefs.SetInt("clickp",STAT2.totalclickp);
+			PlayerPrefs.SetInt("minep",STAT2.totalminep);
+			PlayerPrefs.SetInt("upp",STAT2.totalupp);
+			PlayerPrefs.SetInt("movep",STAT2.totalmovep);
 			
 			PlayerPrefs.SetFloat("cashp",STAT2.cashp);
 			PlayerPrefs.SetFloat("speedmaxp",STAT2.mspeedmaxp);
@@ -1728,16 +1728,16 @@ public class MINIGSCRIPT : MonoBehaviour
 			PlayerPrefs.SetFloat("agatep",STAT2.BAGATEMINEp);
 			PlayerPrefs.SetFloat("diamondp",STAT2.BDIAMONDMINEp);
 			
-			PlayerPrefs.SetInt("store01p",(int) STAT2.store01p);
-			PlayerPrefs.SetInt("store02p",(int) STAT2.store02p);
-			PlayerPrefs.SetInt("store03p",(int) STAT2.store03p);
-			PlayerPrefs.SetInt("store04p",(int) STAT2.store04p);
-			PlayerPrefs.SetInt("store05p",(int) STAT2.store05p);
-			PlayerPrefs.SetInt("store06p",(int) STAT2.store06p);
-			PlayerPrefs.SetInt("store07p",(int) STAT2.store07p);
-			PlayerPrefs.SetInt("store08p",(int) STAT2.store08p);
-			PlayerPrefs.SetInt("store09p",(int) STAT2.store09p);
-			PlayerPrefs.SetInt("store10p",(int) STAT2.store10p);
+			PlayerPrefs.SetInt("store01p",STAT2.store01p);
+			PlayerPrefs.SetInt("store02p",STAT2.store02p);
+			PlayerPrefs.SetInt("store03p",STAT2.store03p);
+			PlayerPrefs.SetInt("store04p",STAT2.store04p);
+			PlayerPrefs.SetInt("store05p",STAT2.store05p);
+			PlayerPrefs.SetInt("store06p",STAT2.store06p);
+			PlayerPrefs.SetInt("store07p",STAT2.store07p);
+			PlayerPrefs.SetInt("store08p",STAT2.store08p);
+			PlayerPrefs.SetInt("store09p",STAT2.store09p);
+			PlayerPrefs.SetInt("store10p",STAT2.store10p);
 			
 			PlayerPrefs.SetFloat("oxygenp",STAT2.oxygenp);
 			PlayerPrefs.SetFloat("oxygenmaxp",STAT2.oxygenmaxp);

@@ -26,7 +26,7 @@ public partial class MouseOrbit : MonoBehaviour
         Vector3 angles = this.transform.eulerAngles;
         x = angles.y;
         y = angles.x;
-        if ((bool)this.GetComponent<Rigidbody>())
+        if (this.GetComponent<Rigidbody>())
         {
             this.GetComponent<Rigidbody>().freezeRotation = true;
         }
@@ -34,7 +34,7 @@ public partial class MouseOrbit : MonoBehaviour
     public virtual void LateUpdate()
     {
         // The orbit only moves while space is held and a target is assigned.
-        if ((Input.GetKey("space") && (bool)target))
+        if (Input.GetKey("space") && target)
         {
             // The 0.02 factor scales input, so at speed 20 one axis unit turns 0.4 degrees.
             x += Input.GetAxis("Mouse X") * xSpeed * 0.02f;

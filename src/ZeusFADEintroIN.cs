@@ -23,25 +23,21 @@ public partial class ZeusFADEintroIN : MonoBehaviour
         // fadeDir 1 raises alpha and -1 lowers it; at 0.1 per second a full fade takes 10 seconds.
         alpha += fadeDir * fadeSpeed * Time.deltaTime;
         alpha = Mathf.Clamp01(alpha);
-        float a;
-        Color tempVar_a = GUI.color;
-        a = alpha;
-        tempVar_a.a = a;
-        Color color;
-        color = tempVar_a;
+        Color color = GUI.color;
+        color.a = alpha;
         GUI.color = color;
         // Lower depth draws on top, so -1000 keeps the overlay above other GUI.
         GUI.depth = drawDepth;
-        GUI.DrawTexture(new Rect((float)0, (float)0, Screen.width, Screen.height), fadeOutTexture);
+        GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), fadeOutTexture);
     }
     public virtual IEnumerator fadeIn()
     {
-        yield return new WaitForSeconds((float)2);
+        yield return new WaitForSeconds(2);
         fadeDir = -1;
     }
     public virtual IEnumerator fadeOut()
     {
-        yield return new WaitForSeconds((float)4);
+        yield return new WaitForSeconds(4);
         fadeDir = 1;
     }
     public virtual IEnumerator Start()
@@ -49,7 +45,7 @@ public partial class ZeusFADEintroIN : MonoBehaviour
         alpha = 1;
         StartCoroutine(fadeIn());
         // The fade starts at 2 seconds, so alpha is still about 0.7 when this scene loads.
-        yield return new WaitForSeconds((float)5);
+        yield return new WaitForSeconds(5);
         Application.LoadLevel("INTRO-02");
     }
     public virtual void Main()

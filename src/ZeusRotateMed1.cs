@@ -11,7 +11,7 @@ public class ZeusRotateMed1 : MonoBehaviour
     public virtual void Update()
     {
         // Not scaled by deltaTime, so 0.1 degrees per frame is 6 per second at 60 fps.
-        this.transform.Rotate((float)0, 0.1f, (float)0);
+        this.transform.Rotate(0, 0.1f, 0);
     }
     public virtual void Main()
     {

@@ -12,7 +12,7 @@ public class ZeusRotateMed3 : MonoBehaviour
     {
         // Not scaled by deltaTime; the negative value spins the opposite way, about 7.8 degrees
         // per second at 60 fps.
-        this.transform.Rotate((float)0, -0.13f, (float)0);
+        this.transform.Rotate(0, -0.13f, 0);
     }
     public virtual void Main()
     {
