@@ -1,7 +1,7 @@
 using UnityEngine;
 using System;
 [Serializable()]
-public partial class MouseOrbit : MonoBehaviour
+public class MouseOrbit : MonoBehaviour
 {
     public Transform target;
     public float distance;

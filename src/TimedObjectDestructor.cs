@@ -1,7 +1,7 @@
 using UnityEngine;
 using System;
 [Serializable()]
-public partial class TimedObjectDestructor : MonoBehaviour
+public class TimedObjectDestructor : MonoBehaviour
 {
     public float timeOut;
     public bool detachChildren;

@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections;
 using System;
 [Serializable()]
-public partial class ZeusFADEintroIN : MonoBehaviour
+public class ZeusFADEintroIN : MonoBehaviour
 {
     public Texture2D fadeOutTexture;
     public float fadeSpeed;
