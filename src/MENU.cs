@@ -73,9 +73,9 @@ Application.LoadLevel("SC-2");
 
 public void LOADGAME ()
 {
- // The "level" key is only ever written by savegame, so its presence marks that a save exists.
- // Without it nothing loads and no click sound plays, which keeps every field from being read back
- // as 0.
+ // The "level" key is written by every save (savegame and both autosaves), so its presence marks
+ // that a save exists. Without it nothing loads and no click sound plays, which keeps every field
+ // from being read back as 0.
  if(PlayerPrefs.HasKey("level")){
 GetComponent<AudioSource>().PlayOneShot(button,1); 
 loadgame ();

@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-// Each job of the mining screen, in earth (SC-1) and planet (SC-2) mode.
+// What the mining screen does, in earth (SC-1) and planet (SC-2) mode.
 public class MiningTests : PlayerTest
 {
     Mode game;
