@@ -227,11 +227,11 @@ public class MINIGSCRIPT : MonoBehaviour
 				txtbuttonstart.text = "START";
 			}
 			// damage is the dig per fiftieth of a second. For example, speed 10, force 10, hard 4
-			// and mbit 2 give 10 * 20 / 4 * 2 / 2 = 50, so 2500 per second. The next line applies
-			// the same formula to the block, scaled by the frame's time.
+			// and mbit 2 give 10 * 20 / 4 * 2 / 2 = 50, so 2500 per second. The next line takes it
+			// from the block, scaled by the frame's time.
 			STAT.damage =  (STAT.mspeed * (STAT.mforce*2) / STAT.hard) * STAT.mbit/2;
 
-			STAT.mblock = STAT.mblock - (STAT.mspeed * (STAT.mforce*2) / STAT.hard) * STAT.mbit/2 * 50 * Time.deltaTime;
+			STAT.mblock = STAT.mblock - STAT.damage * 50 * Time.deltaTime;
 
 			// Display depth is 10 m per whole layer, so a layer value of 2.3 shows 23 m.
 			STAT.mdeep = STAT.LAYER * 10;

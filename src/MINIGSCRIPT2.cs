@@ -177,7 +177,7 @@ public class MINIGSCRIPT2 : MonoBehaviour {
 	
 	// The block loses damagep × 50 per second, scaled by Time.deltaTime, so digging speed matches
 	// the DIG readout at any frame rate.
-	STAT2.mblockp = STAT2.mblockp - (STAT2.mspeedp * (STAT2.mforcep * 2) / STAT2.hardp) * STAT2.mbitp /2 * 50 * Time.deltaTime;
+	STAT2.mblockp = STAT2.mblockp - STAT2.damagep * 50 * Time.deltaTime;
 	
 	// Depth in metres is ten times the layer value. For example, layer 2.3 shows 23 m.
 	STAT2.mdeepp = STAT2.LAYERp * 10;
